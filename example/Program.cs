@@ -29,7 +29,7 @@ namespace example
 
             XmlSerializer oSerializer = new XmlSerializer(typeof(Component3DList));
             Component3DList oList;
-            using (StreamReader oReader = new StreamReader(args[1]))
+            using (Stream oReader = File.OpenRead(args[1]))
             {
                 oList = (Component3DList)oSerializer.Deserialize(oReader);
             }
