@@ -12,9 +12,9 @@ namespace iutility
     public static class ClsExtension
     {
 
-        public static string GetSubItemFirst(this ListViewItem x)
+        public static string GetSubItemFirst(this ListViewItem oItem)
         {
-            return x.SubItems[1].Text.Split(' ')[0];
+            return oItem.SubItems[1].Text.Split(' ')[0];
         }
     }
 
